@@ -6,7 +6,6 @@ using NorleriaUtilities;
  * Each Quantitation method have the same set of parameters. We need to keep track of those without forcing each method to be a Quantitation Method.
  */
 using ParamObj;
-using NorleriaDefines;
 
 namespace QuantInterfaces
 {

@@ -1,4 +1,3 @@
-using NorleriaDefines;
 
 namespace QuantInterfaces
 {
