@@ -174,6 +174,21 @@ namespace QuantInterfaces
         }
 
         /// <summary>
+        /// Fills every list that has a Load method with its built-in entries.
+        /// </summary>
+        public void LoadDefaults()
+        {
+            LoadMethodTypeList();
+            LoadAdvancedEquationList();
+            LoadGroupList();
+            LoadUnitList();
+            LoadFactorUnitList();
+            LoadCoeffUnitList();
+            LoadFormulaList();
+            LoadComponentList();
+        }
+
+        /// <summary>
         /// Each Load method clears its list first, so calling it twice gives one copy of the
         /// built-in entries, not two.
         /// </summary>
@@ -287,7 +302,7 @@ namespace QuantInterfaces
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "DNA", "ng/µL", "Factor", "50", "cm-ng/µL", "None", "260", "Single point", "340", "", "", ""));
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "BSA", "mg/mL", "Factor", "1.5", "cm-mg/mL", "None", "280", "Single point", "340", "", "", ""));
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "lgG", "mg/mL", "Factor", "0.735", "cm-mg/mL", "None", "280", "Single point", "340", "", "", ""));
-            m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "Lysozyme", "mg/mL", "Factor", "0.379", "cm-mg/mL", "None", "260", "Single point", "340", "", "", ""));
+            m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "Lysozyme", "mg/mL", "Factor", "0.379", "cm-mg/mL", "None", "280", "Single point", "340", "", "", ""));
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "RNA", "ng/µL", "Factor", "40", "cm-ng/µL", "None", "260", "Single point", "340", "", "", ""));
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "ssDNA", "ng/µL", "Factor", "33", "cm-ng/µL", "None", "260", "Single point", "340", "", "", ""));
             m_ComponentList.Add(new QuantOptionsComponentParamObject(true, "Nucleic Acid (Oligo Calc)", "ng/µL", "Factor", "50", "cm-ng/µL", "None", "260", "Single point", "340", "", "", ""));
@@ -382,12 +397,8 @@ namespace QuantInterfaces
         [Param()]
         public bool Show = true;
 
-        /// <summary>
-        /// Unlike the other option types, this defaults to true, and the constructors leave it that
-        /// way, so the built-in groups loaded above are also marked user defined.
-        /// </summary>
         [Param()]
-        public bool UserDefined = true;
+        public bool UserDefined = false;
 
         [Param()]
         public string GroupName = "";
