@@ -1,4 +1,3 @@
-
 namespace QuantInterfaces
 {
     #region Local Enumerations

@@ -4,7 +4,6 @@ using System.Collections.Generic;  // native for List<>
 
 using DataVectorInterfaces;
 
-
 namespace QuantInterfaces
 {
     public interface IQuantMethodInterface
